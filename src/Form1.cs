@@ -1298,6 +1298,36 @@ namespace Sudoku
 			return ValueReturned;
 		}
 
+		private void AssignDigitsToDigitMissingList()
+		{
+			int Row;
+			int Col;
+			int index;
+			int[] x= new int[10];
+			for (Row= 1; Row <= 9; Row++) {
+				for (Col= 1; Col <= 9; Col++) {
+					// A filled cell gets an empty string, so it never looks like a candidate.
+					DigitMissingList[Row, Col]= "";
+					if (Cell[Row, Col] == 0) {
+						for (index= 0; index <= 9; index++) {
+							x[index]= 0;
+						}
+						//Mark the digits already placed in the row, column and 3 X 3 box.
+						for (index= 1; index <= 9; index++) {
+							x[Cell[Row, index]]= 1;
+							x[Cell[index, Col]]= 1;
+							x[Cell[((Row - 1) / 3) * 3 + (index - 1) / 3 + 1, ((Col - 1) / 3) * 3 + (index - 1) % 3 + 1]]= 1;
+						}
+						for (index= 1; index <= 9; index++) {
+							if (x[index] == 0) {
+								DigitMissingList[Row, Col]= DigitMissingList[Row, Col] + index;
+							}
+						}
+					}
+				}
+			}
+		}
+
 		private void RemoveSolvedDigitFromDigitMissingList(int row, int col, string dig)
 		{
 			int Col;
@@ -2044,6 +2074,73 @@ namespace Sudoku
 			ComputerPlacingDigit= true;
 			UseBruteForceMethod();
 			ComputerPlacingDigit= false;
+		}
+
+		private void UseBruteForceMethod()
+		{
+			string[] DigitsMissingInRow= new string[10];
+			int[] NumEmptyInRow= new int[10];
+			string[][] Perm= new string[10][];
+			int[] TotalPerms= new int[10];
+			int[] PermNum= new int[10];
+			int[] s;
+			int NumOfPerms;
+			int row;
+			int col;
+			int digit;
+
+			BruteForceMethodUsed= true;
+			for (row= 1; row <= 9; row++) {
+				//List the digits missing in the row, and count its empty cells.
+				DigitsMissingInRow[row]= "";
+				NumEmptyInRow[row]= 0;
+				for (digit= 1; digit <= 9; digit++) {
+					col= 1;
+					while (col <= 9 && Cell[row, col] != digit) {
+						col++;
+					}
+					if (col > 9) {
+						DigitsMissingInRow[row]= DigitsMissingInRow[row] + digit;
+					}
+					if (Cell[row, digit] == 0) {
+						NumEmptyInRow[row]++;
+					}
+				}
+				// Every ordering of 1..n is stored from Perm[row][1] on, so n!+1 slots are needed.
+				// A full row has the single empty ordering.
+				s= new int[NumEmptyInRow[row] + 1];
+				NumOfPerms= 1;
+				for (col= 1; col <= NumEmptyInRow[row]; col++) {
+					s[col]= col;
+					NumOfPerms= NumOfPerms * col;
+				}
+				Perm[row]= new string[NumOfPerms + 1];
+				Module1.permute(NumEmptyInRow[row], ref s, ref Perm[row], ref TotalPerms[row]);
+			}
+
+			// Rows are searched from 9 up to 1. An ordering that fits moves the search up a row,
+			// and a row that runs out of orderings sends it back down to the row below.
+			row= 9;
+			while (row <= 9 && !PuzzleSolved) {
+				PermNum[row]++;
+				if (PermNum[row] > TotalPerms[row]) {
+					PermNum[row]= 0;
+					row++;
+				} else {
+					AssignNewCellsInRow(row, NumEmptyInRow[row], DigitsMissingInRow[row], Perm[row][PermNum[row]]);
+					if (!PermutedDigInColOrBox(row)) {
+						if (row == 1) {
+							ValidatePuzzleSolved(PuzzleSolved);
+						} else {
+							row--;
+						}
+					}
+				}
+			}
+			if (PuzzleSolved) {
+				PlaceNewCells();
+			}
+			BruteForceMethodUsed= false;
 		}
 
 		private void PlaceNewCells()
