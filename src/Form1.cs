@@ -2805,9 +2805,11 @@ namespace Sudoku
 			for (x= 0; x <= NumberOfPuzzles - 2; x++) {
 				ComboBox1.Text= ComboBox1.Items[x].ToString();
 				Debug.WriteLine("*** Solving puzzle #" + (x + 1) + " entitled " + ComboBox1.Text);
+				DateTime StartSolveDateTime= DateTime.Now;
 				ComputerPlacingDigit= true;
 				PlaceDigit("CONTINUALLY");
 				ComputerPlacingDigit= false;
+				TimeToSolvePuzzle[x + 1]= DateTime.Now.Subtract(StartSolveDateTime).ToString();
 				if (x == 0) {
 					strText= RichTextBoxSolution.Text;
 				} else {
