@@ -2342,9 +2342,9 @@ namespace Sudoku
         {
             DateTime CurrentDateTime=DateTime.MinValue;
             CurrentDateTime = DateTime.Now;
-            // The TimeSpan text starts "hh:", and Substring(3) drops the hours. For 65 seconds,
-            // "00:01:05" shows as "01:05".
-            lblTimer.Text = CurrentDateTime.Subtract(StartDateTime).ToString().Substring(3);
+            // The TimeSpan text starts "hh:" and ends in fractions of a second, so Substring(3, 5)
+            // keeps the minutes and seconds. For 65 seconds, "00:01:05.1234567" shows as "01:05".
+            lblTimer.Text = CurrentDateTime.Subtract(StartDateTime).ToString().Substring(3, 5);
 		}
 
 		private void mnuOpenItem_Click(System.Object sender, System.EventArgs e)
