@@ -45,6 +45,8 @@ namespace Sudoku.Tests
 			if (dialog == null)
 				return;
 			answered.Add(dialog);
+			// A dialog object shows the same form each time it opens.
+			dialog.VisibleChanged += delegate { answered.Remove(dialog); };
 			FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			if (text != null)
 				Messages.Add((string)text.GetValue(dialog));
