@@ -553,7 +553,8 @@ namespace Sudoku
 		private void TextBox1to81_Click(System.Object sender, System.EventArgs e)
 		{
 			TextBox TextBox1to81= (TextBox)sender;			
-			if (DigitToPlace > 0)
+			// Given digits are read-only, so a click does not overwrite them.
+			if (DigitToPlace > 0 && !TextBox1to81.ReadOnly)
 				TextBox1to81.Text= DigitToPlace.ToString();
 			else
 				TextBox1to81.SelectAll();
