@@ -70,6 +70,16 @@ namespace Sudoku.Tests
 			return false;
 		}
 
+		/// <summary>Picks an item in whichever of the dialog's lists holds it, as the file type.</summary>
+		public static void Choose(Control dialog, string item)
+		{
+			foreach (Control control in dialog.Controls) {
+				if (control is ComboBox && ((ComboBox)control).Items.Contains(item))
+					((ComboBox)control).SelectedItem = item;
+				Choose(control, item);
+			}
+		}
+
 		public TextBox Cell(int row, int col)
 		{
 			return (TextBox)Form.Controls["TextBox" + ((row - 1) * 9 + col)];
