@@ -2488,7 +2488,7 @@ namespace Sudoku
                     
                 }
                 //Get Game Title
-                index_start = OpenFileDialog1.FileName.LastIndexOf("\\");
+                index_start = OpenFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar);
                 index_end = OpenFileDialog1.FileName.Length;
                 // The title is the file name without folder or 4-char extension. For
                 // "C:\p\abc.sdo", the slash is at 4 and the length is 12, so 12-5-4=3 characters
