@@ -41,7 +41,7 @@ namespace Sudoku.Tests
 
 		void AnswerDialog()
 		{
-			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible && !answered.Contains(f));
+			Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible && !answered.Contains(f));
 			if (dialog == null)
 				return;
 			answered.Add(dialog);
