@@ -601,7 +601,7 @@ namespace Sudoku
 			// Form1
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(522, 611);
 			this.Controls.Add(this.lblFilledSquares);
 			this.Controls.Add(this.Label5);
