@@ -2095,6 +2095,11 @@ namespace Sudoku
 				//List the digits missing in the row, and count its empty cells.
 				DigitsMissingInRow[row]= "";
 				NumEmptyInRow[row]= 0;
+				for (col= 1; col <= 9; col++) {
+					if (Cell[row, col] == 0) {
+						NumEmptyInRow[row]++;
+					}
+				}
 				for (digit= 1; digit <= 9; digit++) {
 					col= 1;
 					while (col <= 9 && Cell[row, col] != digit) {
@@ -2102,9 +2107,6 @@ namespace Sudoku
 					}
 					if (col > 9) {
 						DigitsMissingInRow[row]= DigitsMissingInRow[row] + digit;
-					}
-					if (Cell[row, digit] == 0) {
-						NumEmptyInRow[row]++;
 					}
 				}
 				// Every ordering of 1..n is stored from Perm[row][1] on, so n!+1 slots are needed.
