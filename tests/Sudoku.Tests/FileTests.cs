@@ -7,7 +7,6 @@ namespace Sudoku.Tests
 {
 	public class FileTests : IDisposable
 	{
-		const string Sample1 = " 34   68    7 2   91     23  15 47  6       4  53 68  42     61   6 3    76   43 ";
 		const string SetText = "My Puzzles\nFirst\n 34   68 \n   7 2   \n91     23\n  15 47  \n6       4\n  53 68  \n42     61\n   6 3   \n 76   43 \n\nSecond\n  5 2  3 \n89      4\n 6   359 \n 7  4    \n 8 5 6 7 \n    3  1 \n 487   2 \n2      47\n 3  5 9  \n";
 		readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
@@ -42,12 +41,12 @@ namespace Sudoku.Tests
 				Open(game, Write("set.txt", SetText));
 				Assert.Equal(new object[] { "First", "Second", "Blank (Make your own) Puzzle" }, game.Form.ComboBox1.Items.Cast<object>());
 				Assert.Equal("Puzzle Choice: My Puzzles", game.Form.ComboBox1.Text);
-				Assert.Equal(Sample1, game.Board());
+				Assert.Equal(Game.Sample1, game.Board());
 				Assert.Contains("0 - First", game.Log);
 
-				Open(game, Write("game.sdo", Sample1.Replace(' ', '0') + "\n"));
+				Open(game, Write("game.sdo", Game.Sample1.Replace(' ', '0') + "\n"));
 				Assert.Equal(new object[] { "game #1", "Blank (Make your own) Puzzle" }, game.Form.ComboBox1.Items.Cast<object>());
-				Assert.Equal(Sample1, game.Board());
+				Assert.Equal(Game.Sample1, game.Board());
 
 				game.Form.mnuCloseItem.PerformClick();
 				Assert.Equal(7, game.Form.ComboBox1.Items.Count);
@@ -105,7 +104,7 @@ namespace Sudoku.Tests
 				game.Form.SaveFileDialog1.FileName = Path.Combine(folder, "all.sdo");
 				game.Answer("Save");
 				game.Form.mnuSaveAllGames.PerformClick();
-				Assert.Equal(Sample1.Replace(' ', '0') + "\n", File.ReadAllText(Path.Combine(folder, "all_1.sdo")));
+				Assert.Equal(Game.Sample1.Replace(' ', '0') + "\n", File.ReadAllText(Path.Combine(folder, "all_1.sdo")));
 				Assert.True(File.Exists(Path.Combine(folder, "all_6.sdo")));
 				Assert.False(File.Exists(Path.Combine(folder, "all_7.sdo")));
 			}

@@ -12,6 +12,9 @@ namespace Sudoku.Tests
 	/// </summary>
 	public sealed class Game : IDisposable
 	{
+		/// <summary>Sample Puzzle 1, the one the form opens with, as Board() shows it.</summary>
+		public const string Sample1 = " 34   68    7 2   91     23  15 47  6       4  53 68  42     61   6 3    76   43 ";
+
 		public readonly Form1 Form = new Form1();
 		public readonly List<string> Messages = new List<string>();
 		readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();

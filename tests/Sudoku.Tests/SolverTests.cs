@@ -5,13 +5,12 @@ namespace Sudoku.Tests
 {
 	public class SolverTests
 	{
-		const string Sample1 = " 34   68    7 2   91     23  15 47  6       4  53 68  42     61   6 3    76   43 ";
 
 		[Fact]
 		public void StartsWithSamplePuzzle1()
 		{
 			using (Game game = new Game()) {
-				Assert.Equal(Sample1, game.Board());
+				Assert.Equal(Game.Sample1, game.Board());
 				Assert.Equal(30, Enumerable.Range(0, 81).Count(i => game.Cell(i / 9 + 1, i % 9 + 1).ReadOnly));
 				Assert.False(game.Cell(1, 1).ReadOnly);
 				Assert.Equal("51", game.Form.lblEmptySquares.Text);
@@ -30,7 +29,7 @@ namespace Sudoku.Tests
 			using (Game game = new Game()) {
 				game.Form.btnPlaceNextDigit.PerformClick();
 				string board = game.Board();
-				int[] changed = Enumerable.Range(0, 81).Where(i => board[i] != Sample1[i]).ToArray();
+				int[] changed = Enumerable.Range(0, 81).Where(i => board[i] != Game.Sample1[i]).ToArray();
 				Assert.Single(changed);
 				int row = changed[0] / 9 + 1, col = changed[0] % 9 + 1;
 				string placed = board[changed[0]] + " at (" + row + "," + col + ")";
