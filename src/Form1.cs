@@ -517,7 +517,7 @@ namespace Sudoku
 				
 		private void Button13_Click(System.Object sender, System.EventArgs e)
 		{
-			Environment.Exit(0);
+			Close();
 		}
 		private void btnNewPuzzle_Click(System.Object sender, System.EventArgs e)
 		{
@@ -2331,7 +2331,7 @@ namespace Sudoku
 
 		private void mnuExitItem_Click(System.Object sender, System.EventArgs e)
 		{
-			Environment.Exit(0);
+			Close();
 
 		}
 

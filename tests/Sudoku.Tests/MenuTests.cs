@@ -50,5 +50,20 @@ namespace Sudoku.Tests
 				Assert.Equal("", game.Form.lblTimer.Text);
 			}
 		}
+
+		[Fact]
+		public void QuitAndExitCloseTheGameAfterAMessageBox()
+		{
+			foreach (bool quit in new[] { true, false })
+				using (Game game = new Game()) {
+					game.Form.Button14.PerformClick();
+					Assert.Equal(new[] { "Puzzle Solved!!!!!" }, game.Messages);
+					if (quit)
+						game.Form.Button13.PerformClick();
+					else
+						game.Form.mnuExitItem.PerformClick();
+					Assert.True(game.Form.IsDisposed);
+				}
+		}
 	}
 }
