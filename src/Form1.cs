@@ -2360,8 +2360,7 @@ namespace Sudoku
 			OpenFileDialog1.Filter ="Text files (*.txt)|*.txt|SDO files (*.sdo)|*.sdo";
 			OpenFileDialog1.FilterIndex= 1;
 			OpenFileDialog1.RestoreDirectory= false;
-            OpenFileDialog1.ShowDialog();
-			if (OpenFileDialog1.FileName != "") {
+			if (OpenFileDialog1.ShowDialog() == DialogResult.OK && OpenFileDialog1.FileName != "") {
 				try {
 					int index_length = OpenFileDialog1.FileName.Length;
 					string file_type = OpenFileDialog1.FileName.Substring(index_length - 4, 4);
@@ -2551,9 +2550,7 @@ namespace Sudoku
             Filename += PuzzleNum.ToString();
             SaveFileDialog1.FileName = Filename;
 
-            SaveFileDialog1.ShowDialog(); 
-            
-            if (!string.IsNullOrEmpty(SaveFileDialog1.FileName))
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(SaveFileDialog1.FileName))
             {
                 try
                 {
@@ -2615,8 +2612,7 @@ namespace Sudoku
 			SaveFileDialog1.FilterIndex= 1;
 			SaveFileDialog1.RestoreDirectory= false;
 
-			SaveFileDialog1.ShowDialog();
-			if (SaveFileDialog1.FileName != "") {
+			if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
 				try {
                     char x;
 					int length = SaveFileDialog1.FileName.Length;
@@ -2685,8 +2681,7 @@ namespace Sudoku
             }
             SaveFileDialog1.FileName = strFilename;
             SaveFileDialog1.Filter = "Strategy Text files (*.str)|*.str";
-            SaveFileDialog1.ShowDialog();          
-			if (!string.IsNullOrEmpty(SaveFileDialog1.FileName))  {
+			if (SaveFileDialog1.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(SaveFileDialog1.FileName))  {
 				try {
 					StreamWriter objstreamWriter = new StreamWriter(SaveFileDialog1.FileName);
 					objstreamWriter.WriteLine(RichTextBoxSolution.Text);

@@ -43,6 +43,10 @@ namespace Sudoku.Tests
 				Assert.Equal("Puzzle Choice: My Puzzles", game.Form.ComboBox1.Text);
 				Assert.Equal(Game.Sample1, game.Board());
 				Assert.Contains("0 - First", game.Log);
+				game.Form.ComboBox1.SelectedIndex = 1;
+				game.Answer("Cancel");
+				game.Form.mnuOpenItem.PerformClick();
+				Assert.Equal("Second", game.Form.ComboBox1.Text);
 
 				Open(game, Write("game.sdo", Game.Sample1.Replace(' ', '0') + "\n"));
 				Assert.Equal(new object[] { "game #1", "Blank (Make your own) Puzzle" }, game.Form.ComboBox1.Items.Cast<object>());
@@ -107,6 +111,11 @@ namespace Sudoku.Tests
 				Assert.Equal(Game.Sample1.Replace(' ', '0') + "\n", File.ReadAllText(Path.Combine(folder, "all_1.sdo")));
 				Assert.True(File.Exists(Path.Combine(folder, "all_6.sdo")));
 				Assert.False(File.Exists(Path.Combine(folder, "all_7.sdo")));
+
+				File.Delete(Path.Combine(folder, "all_1.sdo"));
+				game.Answer("Cancel");
+				game.Form.mnuSaveAllGames.PerformClick();
+				Assert.False(File.Exists(Path.Combine(folder, "all_1.sdo")));
 			}
 		}
 
