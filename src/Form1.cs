@@ -2742,9 +2742,9 @@ namespace Sudoku
 				FindNewLine -= 1;
 			}
 			// Undo stops at the first log line holding "Start", because those lines record the
-			// given digits. Searching from just before the last newline keeps the check to the
-			// final log line.
-			if ((RichTextBoxSolution.Text.ToUpper().IndexOf("Start".ToUpper(), (FindNewLine - 1)) + 1 == 0)) {
+			// given digits, or at the title line after the header when there are none. Searching
+			// from just before the last newline keeps the check to the final log line.
+			if ((RichTextBoxSolution.Text.ToUpper().IndexOf("Start".ToUpper(), (FindNewLine - 1)) + 1 == 0) && RichTextBoxSolution.Text.IndexOf("\n") < FindNewLine) {
 				// The digit, row and column are read at fixed offsets from the end of a line
 				// shaped like "... 7 at (3,5)". The last char is ')', LastChar-2 is the column,
 				// LastChar-4 is the row and LastChar-10 is the digit. Every logged move must end

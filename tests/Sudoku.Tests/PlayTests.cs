@@ -87,6 +87,12 @@ namespace Sudoku.Tests
 				game.Form.btnUndo.PerformClick();
 				Assert.Equal("No more digits to undo. The remaining are the initial digits.", Assert.Single(game.Messages));
 				Assert.Equal(log, game.Log);
+
+				// The blank puzzle has no givens: undo stops at its title line.
+				game.Form.ComboBox1.SelectedIndex = 6;
+				game.Form.btnUndo.PerformClick();
+				Assert.Equal(2, game.Messages.Count);
+				Assert.Equal(new string(' ', 81), game.Board());
 			}
 		}
 	}
