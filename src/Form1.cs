@@ -2356,6 +2356,7 @@ namespace Sudoku
 			int row= 0;
 			int col= 0;
 			bool ValueReturned= true;
+			StreamReader objstreamReader= null;
 						
 			OpenFileDialog1.Filter ="Text files (*.txt)|*.txt|SDO files (*.sdo)|*.sdo";
 			OpenFileDialog1.FilterIndex= 1;
@@ -2364,7 +2365,7 @@ namespace Sudoku
 				try {
 					int index_length = OpenFileDialog1.FileName.Length;
 					string file_type = OpenFileDialog1.FileName.Substring(index_length - 4, 4);
-					StreamReader objstreamReader = new StreamReader(OpenFileDialog1.FileName);
+					objstreamReader = new StreamReader(OpenFileDialog1.FileName);
 					// Loading starts from PuzzleNum 0 and Row -1. The first .txt line is therefore
 					// read as the category, and ProcessLineOfText raises PuzzleNum for each title.
 					PuzzleNum= 0;
@@ -2393,6 +2394,7 @@ namespace Sudoku
 					NewPuzzle();
 				}
 				catch (Exception exc){
+					if (objstreamReader != null) objstreamReader.Close();
 					MessageBox.Show(exc.Message, "Error in Reading File");
 				}
 			} //End of blank file check
@@ -2414,7 +2416,7 @@ namespace Sudoku
 						//Record Title by searching for a comment "'--" and then trimming off comment
 						intSemiColonLoc= LineOfText.IndexOf("'--");
 						if ((intSemiColonLoc > -1)) {
-							LineOfText= Convert.ToString(LineOfText.Substring(0, (intSemiColonLoc - 1))).TrimEnd(' ');
+							LineOfText= Convert.ToString(LineOfText.Substring(0, intSemiColonLoc)).TrimEnd(' ');
 						}
 						PuzzleRow[PuzzleNum, 0]= LineOfText;
 					} else {
