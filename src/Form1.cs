@@ -369,8 +369,8 @@ namespace Sudoku
 		{
 			Control[] FoundControls;
 			FoundControls = Controls.Find("TextBox" + BoxNum, false);
-			TextBox TextBox1= (TextBox) FoundControls[0];
-			TextBox1.Text= Value.ToString();
+			TextBox TextBox1to81= (TextBox) FoundControls[0];
+			TextBox1to81.Text= Value.ToString();
 		}
 		
 		private void Set_TextBox_ReadOnly_Property(int BoxNum, char Value) 
@@ -383,8 +383,8 @@ namespace Sudoku
             
             Control[] FoundControls;
             FoundControls = Controls.Find("TextBox"+ BoxNum , false);
-            TextBox TextBox1 = (TextBox)FoundControls[0];
-            TextBox1.ReadOnly = AssignedValue;
+            TextBox TextBox1to81 = (TextBox)FoundControls[0];
+            TextBox1to81.ReadOnly = AssignedValue;
         }
 
 		
@@ -508,10 +508,10 @@ namespace Sudoku
 
 		private void TextBox1to81_TextChanged(System.Object sender, System.EventArgs e)
 		{
-			TextBox TextBox1= (TextBox)sender;
+			TextBox TextBox1to81= (TextBox)sender;
 			int BoxNumPos = 0;
-			BoxNumPos = Convert.ToInt32(TextBox1.Name.Replace("TextBox", ""));
-			AssignTextBox_to_Cell(BoxNumPos , TextBox1.Text);
+			BoxNumPos = Convert.ToInt32(TextBox1to81.Name.Replace("TextBox", ""));
+			AssignTextBox_to_Cell(BoxNumPos , TextBox1to81.Text);
 		}
 
 				
@@ -1374,7 +1374,7 @@ namespace Sudoku
 			char ch= '\0';
 			string strMessage= null;
 			ValueReturned= false;
-			int GridRow;
+			int digit_to_check;
 			int col;
 			
 			if ((ResetDigitMissingList == true)) {
@@ -1383,15 +1383,15 @@ namespace Sudoku
 
 			Row= 1;
 			for (; !(Row > 9); Row++) {
-				GridRow= 1;
-				// Despite its name, GridRow here walks the digits 1..9. The inner loop counts the
-				// empty cells in the row whose candidates include that digit.
-				for (; !(GridRow > 9); GridRow++) {
+				digit_to_check= 1;
+				// For each digit 1..9, the inner loop counts the empty cells in the row whose
+				// candidates include that digit.
+				for (; !(digit_to_check > 9); digit_to_check++) {
 					LoneRanger= 0;
 					col= 1;
 					for (; !(col > 9); col++) {
 						if ((Cell[Row, col] == 0)) {
-							if ((DigitMissingList[Row, col].Contains(GridRow.ToString()))) {
+							if ((DigitMissingList[Row, col].Contains(digit_to_check.ToString()))) {
 								LoneRanger= LoneRanger + 1;
 								//IF more than 1 UnSolved then skip the rest since
 								//this can't be used.
@@ -1407,7 +1407,7 @@ namespace Sudoku
 					}
 					if ((LoneRanger == 1)) {
 						BoxNum= (temp_row - 1) * 9 + temp_col;
-						ch= Convert.ToChar(GridRow + 48); //storing character in int variable doesn't work, so convert to character first.
+						ch= Convert.ToChar(digit_to_check + 48); //storing character in int variable doesn't work, so convert to character first.
 						strMessage= "Lone Ranger in Row Strategy: " + ch + " at (" + temp_row + "," + temp_col + ")";
 						AddToSolution(strMessage);
 						AssignCell_to_TextBox(BoxNum, ch);
@@ -1438,17 +1438,16 @@ namespace Sudoku
 			}
 
 			int Col;
-			int GridCol;
+			int digit_to_check;
 			Col= 1;
 			for (; !(Col > 9); Col++) {
-				GridCol= 1;
-				// GridCol is the digit being checked, not a column.
-				for (; !(GridCol > 9); GridCol++) {
+				digit_to_check= 1;
+				for (; !(digit_to_check > 9); digit_to_check++) {
 					LoneRanger= 0;
 					Row= 1;
 					for (; !(Row > 9); Row++) {
 						if ((Cell[Row, Col] == 0)) {
-							if ((DigitMissingList[Row, Col].Contains(GridCol.ToString()))) {
+							if ((DigitMissingList[Row, Col].Contains(digit_to_check.ToString()))) {
 								LoneRanger= LoneRanger + 1;
 								//IF more than 1 UnSolved then skip the rest since
 								//this can't be used.
@@ -1464,7 +1463,7 @@ namespace Sudoku
 					}
 					if ((LoneRanger == 1)) {
 						BoxNum= (temp_row - 1) * 9 + temp_col;
-						ch= Convert.ToChar(GridCol + 48); //storing character in int variable doesn't work, so convert to character first.
+						ch= Convert.ToChar(digit_to_check + 48); //storing character in int variable doesn't work, so convert to character first.
 						strMessage= "Lone Ranger in Col Strategy: " + ch + " at (" + temp_row + "," + temp_col + ")";
 						AddToSolution(strMessage);
 						AssignCell_to_TextBox(BoxNum, ch);
@@ -1916,10 +1915,10 @@ namespace Sudoku
 			Debug.WriteLine("Make Fifty Fifty Guess, if cell has 2 possible digits");
 			for (GridRow = 1; GridRow <= 9; GridRow++) {
 				for (GridCol = 1; GridCol <= 9; GridCol++) {
-					string strpuzzlemovenum= DigitMissingList[GridRow, GridCol].ToString();
-					if (strpuzzlemovenum.Length < 7)
-						strpuzzlemovenum = strpuzzlemovenum.PadRight(7);
-					Debug.Write(strpuzzlemovenum);
+					string strDigitsMissing= DigitMissingList[GridRow, GridCol].ToString();
+					if (strDigitsMissing.Length < 7)
+						strDigitsMissing = strDigitsMissing.PadRight(7);
+					Debug.Write(strDigitsMissing);
 					if (DigitMissingList[GridRow, GridCol].Length == 2) {
 						BoxNum= (GridRow - 1) * 9 + GridCol;
 						// The stage picks the candidate: stage 1 takes the first char of the
@@ -2714,15 +2713,15 @@ namespace Sudoku
 
 		private void mnuHelpAbout_Click(object sender, EventArgs e)
 		{
-            string strSDOMsg = null;
-			strSDOMsg = "Author:     Jordan P. Avery" + Environment.NewLine + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "Version:    4.1   9/15/2012" + Environment.NewLine + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "Copyright:  Jordan P. Avery" + Environment.NewLine + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "Framework:  .NET 3.5 with C#" + Environment.NewLine + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "Support:    http://www.puzzlehelp.example" + Environment.NewLine + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "The latest version of the program can be downloaded from:" + Environment.NewLine ;
-			strSDOMsg = strSDOMsg + "http://www.puzzlehelp.example/sudoku.html";
-			MessageBox.Show(strSDOMsg, "About Sudoku by J.A.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            string strAboutMsg = null;
+			strAboutMsg = "Author:     Jordan P. Avery" + Environment.NewLine + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "Version:    4.1   9/15/2012" + Environment.NewLine + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "Copyright:  Jordan P. Avery" + Environment.NewLine + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "Framework:  .NET 3.5 with C#" + Environment.NewLine + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "Support:    http://www.puzzlehelp.example" + Environment.NewLine + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "The latest version of the program can be downloaded from:" + Environment.NewLine ;
+			strAboutMsg = strAboutMsg + "http://www.puzzlehelp.example/sudoku.html";
+			MessageBox.Show(strAboutMsg, "About Sudoku by J.A.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
 		private void btnUndo_Click(object sender, EventArgs e)
