@@ -375,16 +375,10 @@ namespace Sudoku
 		
 		private void Set_TextBox_ReadOnly_Property(int BoxNum, char Value) 
         {
-            bool AssignedValue = false;
-            if (Value == ' ') 
-            AssignedValue = false;
-            else
-            AssignedValue = true;
-            
             Control[] FoundControls;
             FoundControls = Controls.Find("TextBox"+ BoxNum , false);
             TextBox TextBox1to81 = (TextBox)FoundControls[0];
-            TextBox1to81.ReadOnly = AssignedValue;
+            TextBox1to81.ReadOnly = (Value != ' ');
         }
 
 		
@@ -726,7 +720,6 @@ namespace Sudoku
                     {
 						if ((SolveAllGames != true)) 
                         {
-							Result= DialogResult.None;
 							Result= MessageBox.Show("All strategies programmed have been exhausted. Would you like to use the Brute Force Method?"
 							                        + Environment.NewLine 
 							                        + "Are you willing to wait a few seconds or more for the program to permute the " 
@@ -1915,7 +1908,7 @@ namespace Sudoku
 			Debug.WriteLine("Make Fifty Fifty Guess, if cell has 2 possible digits");
 			for (GridRow = 1; GridRow <= 9; GridRow++) {
 				for (GridCol = 1; GridCol <= 9; GridCol++) {
-					string strDigitsMissing= DigitMissingList[GridRow, GridCol].ToString();
+					string strDigitsMissing= DigitMissingList[GridRow, GridCol];
 					if (strDigitsMissing.Length < 7)
 						strDigitsMissing = strDigitsMissing.PadRight(7);
 					Debug.Write(strDigitsMissing);
@@ -2197,7 +2190,6 @@ namespace Sudoku
 			int row_end;
 			int col= 0;
 			int row_grid= 0;
-			int col_grid= 0;
 			int[] x= new int[10];
 			//Row I is always calculated.  Clear array between each time this is done.
 			for (col= 1; col <= 9; col++) {
@@ -2243,7 +2235,6 @@ namespace Sudoku
 							}
 						}
 					}
-					col_grid= row_grid * 3 + col + 1;
 					for (row_start = 1; row_start <= 9; row_start++) {
 						if (x[row_start] > 1) return true;
 					}
@@ -2342,8 +2333,7 @@ namespace Sudoku
 				   
 		private void UpdateTime()
         {
-            DateTime CurrentDateTime=DateTime.MinValue;
-            CurrentDateTime = DateTime.Now;
+            DateTime CurrentDateTime = DateTime.Now;
             // The TimeSpan text starts "hh:" and ends in fractions of a second, so Substring(3, 5)
             // keeps the minutes and seconds. For 65 seconds, "00:01:05.1234567" shows as "01:05".
             lblTimer.Text = CurrentDateTime.Subtract(StartDateTime).ToString().Substring(3, 5);
@@ -2415,7 +2405,7 @@ namespace Sudoku
 						//Record Title by searching for a comment "'--" and then trimming off comment
 						intSemiColonLoc= LineOfText.IndexOf("'--");
 						if ((intSemiColonLoc > -1)) {
-							LineOfText= Convert.ToString(LineOfText.Substring(0, intSemiColonLoc)).TrimEnd(' ');
+							LineOfText= LineOfText.Substring(0, intSemiColonLoc).TrimEnd(' ');
 						}
 						PuzzleRow[PuzzleNum, 0]= LineOfText;
 					} else {
@@ -2785,7 +2775,6 @@ namespace Sudoku
 			string strText = "";
 			DialogResult Result;
 			
-			Result= DialogResult.None;
 			Result= MessageBox.Show("Are you sure you want to solve all " + (NumberOfPuzzles - 1) + " game puzzles?", "Solve All Games",MessageBoxButtons.YesNo,MessageBoxIcon.Question );
             
 			if (Result == DialogResult.No) 
